@@ -1,0 +1,2 @@
+<%@ Page Language="C#" %>
+Your e-mail address is not activated yet.

@@ -1,0 +1,1 @@
+<%@ Control Language="C#" CodeFile="UserLeft.ascx.cs" Inherits="UserInfo_temp_UserLeft" %>
