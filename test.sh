@@ -9,7 +9,7 @@ for i in $(seq 90); do
 done
 passed=0 failed=0
 check() {
-    if curl -si -b "$2" ${url}Default.aspx | grep -qz "$3"; then
+    if curl -si -b "$2" ${@:4} ${url}Default.aspx | grep -qz "$3"; then
         passed=$((passed + 1))
     else
         failed=$((failed + 1)); echo "FAILED: $1"
@@ -19,5 +19,6 @@ check activated "UserName=member; PassWord=member123" "200 OK.*Member area.*Foot
 check "not activated" "UserName=newcomer; PassWord=newcomer123" "302.*Location: /UserInfo/Nojifo.aspx"
 check "wrong password" "UserName=member; PassWord=newcomer123" "302.*Location: /\s"
 check "no cookies" "" "302.*Location: /\s"
+check postback "" "302.*Location: /\s" -d __VIEWSTATE=
 echo "$passed passed, $failed failed"
 [ $failed = 0 ]

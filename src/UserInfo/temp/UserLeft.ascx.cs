@@ -13,7 +13,6 @@ public partial class UserInfo_temp_UserLeft : System.Web.UI.UserControl
 
     protected void Page_Load(object sender, EventArgs e)
     {
-        if (!IsPostBack)
         {
             conn conn = new conn();
             // Response.Redirect ends the response here, so the mail check runs only for signed-in
