@@ -13,19 +13,17 @@ public partial class UserInfo_temp_UserLeft : System.Web.UI.UserControl
 
     protected void Page_Load(object sender, EventArgs e)
     {
+        conn conn = new conn();
+        // Response.Redirect ends the response here, so the mail check runs only for signed-in
+        // visitors.
+        if (!conn.IsLogin())
         {
-            conn conn = new conn();
-            // Response.Redirect ends the response here, so the mail check runs only for signed-in
-            // visitors.
-            if (!conn.IsLogin())
-            {
-                Response.Redirect("/");
-            }
-            if (!conn.IsMailJifo())
-            {
-                // Relative URL, resolved against the folder of the page hosting this control.
-                Response.Redirect("Nojifo.aspx");
-            }
+            Response.Redirect("/");
+        }
+        if (!conn.IsMailJifo())
+        {
+            // Relative URL, resolved against the folder of the page hosting this control.
+            Response.Redirect("Nojifo.aspx");
         }
     }
 }
